@@ -61,9 +61,11 @@ namespace Tests
 
             string values = Path.Combine(registry, "LocalMachine", "software", "wow6432node", "pfu", "scansnap extension", "scan2edf", "values.xml");
             var written = XElement.Load(values).Elements("value").ToDictionary(v => (string)v.Attribute("name"), v => v.Value);
-            Assert.Equal(@"C:\Program Files (x86)\QuaneTec\Scan2Edf\Scan2Edf.exe", written[""]);
-            Assert.Equal(@"C:\Program Files (x86)\QuaneTec\Scan2Edf", written["Path"]);
-            Assert.Equal(@"C:\Program Files (x86)\QuaneTec\Scan2Edf\Scan2Edf.ini", written["Config"]);
+            // The values point at the folder that the assembly was installed to.
+            string installed = Path.GetDirectoryName(typeof(Class1.Installer1).Assembly.Location);
+            Assert.Equal(Path.Combine(installed, "Scan2Edf.exe"), written[""]);
+            Assert.Equal(installed, written["Path"]);
+            Assert.Equal(Path.Combine(installed, "Scan2Edf.ini"), written["Config"]);
             string[] entries = EventLog();
             Assert.Equal(2, entries.Length);
             Assert.All(entries, entry => Assert.Contains("Source: InstallerClass\n", entry));

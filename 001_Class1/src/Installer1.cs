@@ -3,6 +3,7 @@ using System.Collections;
 using System.ComponentModel;
 using System.Configuration.Install;
 using System.Diagnostics;
+using System.IO;
 using Microsoft.Win32;
 
 namespace Class1
@@ -30,7 +31,8 @@ namespace Class1
             // back the install.
             try
             {
-                
+                // The program is installed beside this assembly, in the folder that the user picked.
+                string folder = Path.GetDirectoryName(GetType().Assembly.Location);
    
                 if (System.Environment.Is64BitOperatingSystem == true)
                 {
@@ -39,14 +41,16 @@ namespace Class1
                     // 32-bit programs on a 64-bit system see HKLM\SOFTWARE through Wow6432Node, so
                     // the key is written there. CreateSubKey also opens an existing key, so a
                     // rerun overwrites the values.
-                    RegistryKey objreg = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\" +
+                    using (RegistryKey objreg = Registry.LocalMachine.CreateSubKey(@"SOFTWARE\" +
                                                                         @"Wow6432Node\PFU\" +
                                                                         @"ScanSnap Extension" +
-                                                        @"\Scan2Edf");
-                    // The empty name sets the key's default value, which holds the program path.
-                    objreg.SetValue("", @"C:\Program Files (x86)\QuaneTec\Scan2Edf\Scan2Edf.exe");
-                    objreg.SetValue("Path", @"C:\Program Files (x86)\QuaneTec\Scan2Edf");
-                    objreg.SetValue("Config", @"C:\Program Files (x86)\QuaneTec\Scan2Edf\Scan2Edf.ini");
+                                                        @"\Scan2Edf"))
+                    {
+                        // The empty name sets the key's default value, which holds the program path.
+                        objreg.SetValue("", Path.Combine(folder, "Scan2Edf.exe"));
+                        objreg.SetValue("Path", folder);
+                        objreg.SetValue("Config", Path.Combine(folder, "Scan2Edf.ini"));
+                    }
                 }
                 else
                 {
@@ -55,12 +59,14 @@ namespace Class1
                     EventLog.WriteEntry("InstallerClass", "Installerclass Invoked By 32 bit" + IntPtr.Size);
                     // On 32-bit systems the key goes under the current user instead of the
                     // machine.
-                    RegistryKey objreg = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\PFU\" +
+                    using (RegistryKey objreg = Registry.CurrentUser.CreateSubKey(@"SOFTWARE\PFU\" +
                                                                             @"ScanSnap Extension" +
-                                                            @"\Scan2Edf");
-                    objreg.SetValue("", @"C:\Program Files\QuaneTec\Scan2Edf\Scan2Edf.exe");
-                    objreg.SetValue("Path", @"C:\Program Files\QuaneTec\Scan2Edf");
-                    objreg.SetValue("Config", @"C:\Program Files\QuaneTec\Scan2Edf\Scan2Edf.ini");
+                                                            @"\Scan2Edf"))
+                    {
+                        objreg.SetValue("", Path.Combine(folder, "Scan2Edf.exe"));
+                        objreg.SetValue("Path", folder);
+                        objreg.SetValue("Config", Path.Combine(folder, "Scan2Edf.ini"));
+                    }
                 }
             }
             catch (Exception ex)
