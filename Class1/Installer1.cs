@@ -34,7 +34,7 @@ namespace Class1
                 // The program is installed beside this assembly, in the folder that the user picked.
                 string folder = Path.GetDirectoryName(GetType().Assembly.Location);
    
-                if (System.Environment.Is64BitOperatingSystem == true)
+                if (Environment.Is64BitOperatingSystem)
                 {
                     // handle 64 bit operating system
                     EventLog.WriteEntry("InstallerClass", "Installerclass Invoked By 64 bit");

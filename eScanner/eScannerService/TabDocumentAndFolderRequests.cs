@@ -1,5 +1,4 @@
 namespace eScanner.eScannerService {
-    using System.Xml.Serialization;
     using System.ServiceModel;
     [System.Diagnostics.DebuggerStepThroughAttribute()]
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.ServiceModel", "4.0.0.0")]
